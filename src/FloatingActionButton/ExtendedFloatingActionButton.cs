@@ -190,6 +190,28 @@ namespace Google.Android.Material.FloatingActionButton
             }
         }
 
+        /// <summary>
+        /// Delegate cache for Java calls to setExtended, named by the Register attribute on the
+        /// Extended setter.
+        /// </summary>
+        static Delegate? cb_setExtended_Z;
+#pragma warning disable 0169
+        static Delegate GetSetExtended_ZHandler()
+        {
+            if (cb_setExtended_Z is null)
+                cb_setExtended_Z = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, bool>)n_SetExtended_Z);
+            return cb_setExtended_Z;
+        }
+
+        /// <summary>
+        /// Java's setExtended arrives here and sets the managed Extended property.
+        /// </summary>
+        static void n_SetExtended_Z(IntPtr jnienv, IntPtr native__this, bool extended)
+        {
+            global::Java.Lang.Object.GetObject<global::Google.Android.Material.FloatingActionButton.ExtendedFloatingActionButton>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Extended = extended;
+        }
+#pragma warning restore 0169
+
         // Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.floatingactionbutton']/class[@name='ExtendedFloatingActionButton']/method[@name='isExtended' and count(parameter)=0]"
         public unsafe bool Extended
         {

@@ -7,7 +7,6 @@
 using AndroidX.AppCompat.Widget;
 using System;
 using Android.Runtime;
-using Android.Util;
 using Android.Content;
 using Java.Interop;
 

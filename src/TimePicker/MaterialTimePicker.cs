@@ -9,7 +9,6 @@
  * takes over the returned local reference. Builder setters each return a builder wrapper, so calls
  * can be chained before Build produces the picker.
  */
-using Google.Android.Material.Internal;
 using System;
 using Android.Runtime;
 using Android.App;
