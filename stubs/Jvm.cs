@@ -20,8 +20,6 @@ public sealed class JavaObject
 	/// <summary>Values stored by setX / fields, read back by getX / isX / hasX.</summary>
 	public Dictionary<string, object?> Values { get; } = new ();
 	public Dictionary<string, List<object?>> Lists { get; } = new ();
-	/// <summary>Java methods the host writes for this object, by name; they run instead of the generic answer.</summary>
-	public Dictionary<string, Func<object?[], object?>> Methods { get; } = new ();
 	/// <summary>The payload of a java/lang/String, a boxed number, or the name a java/lang/Class stands for.</summary>
 	public object? Value { get; set; }
 	/// <summary>The managed peer, if one wraps this object.</summary>
@@ -59,6 +57,7 @@ public static unsafe class Jvm
 	static readonly Dictionary<IntPtr, (JavaObject Obj, bool Global)> refs = new ();
 	static readonly Dictionary<string, JavaObject> classes = new ();
 	static readonly List<(string Class, string Name, string Sig)> methodIds = new ();
+	static readonly Dictionary<(string Class, string Name), Func<JavaObject, object?[], object?>> bodies = new ();
 	static long nextRef = 0x1000;
 
 	/// <summary>Every call, in order.</summary>
@@ -66,6 +65,9 @@ public static unsafe class Jvm
 	/// <summary>The clock the static date methods read.</summary>
 	public static Func<DateTime> Clock { get; set; } = () => DateTime.UtcNow;
 	public static IntPtr JniEnv => (IntPtr) 1;
+
+	/// <summary>A Java method the host writes for a class (the widget's own code); it runs instead of the generic answer.</summary>
+	public static void Define (string className, string name, Func<JavaObject, object?[], object?> body) => bodies [(className, name)] = body;
 
 	public static JavaObject New (string className, params string [] supertypes) => new JavaObject (className, supertypes);
 
@@ -150,8 +152,8 @@ public static unsafe class Jvm
 	static object? Answer (JavaObject? self, string name, string signature, object?[] args)
 	{
 		var (pars, ret) = Parse (signature);
-		if (self != null && self.Methods.TryGetValue (name, out var body))
-			return Coerce (body (args), ret);
+		if (self != null && bodies.TryGetValue ((self.ClassName, name), out var body))
+			return Coerce (body (self, args), ret);
 		if (self == null) {
 			var now = Clock ();
 			if (name == "todayInUtcMilliseconds")
@@ -297,7 +299,7 @@ public static unsafe class Jvm
 		types.AddRange (type.GetInterfaces ());
 		foreach (var t in types)
 			foreach (var m in t.GetMethods (all)) {
-				var r = m.GetCustomAttribute<RegisterAttribute> ();
+				var r = m.GetCustomAttribute<RegisterAttribute> (false);
 				if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
 					continue;
 				var parts = r.Connector.Split (':', 2);
