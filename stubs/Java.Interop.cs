@@ -71,12 +71,13 @@ public class JniPeerMembers
 		readonly JniPeerMembers members;
 		internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
-		// A virtual call runs the Java method by the object's class; the runtime makes it only for an
-		// instance of exactly the bound type, and calls the bound class's own method (non-virtually)
-		// for a managed subclass, so an override that calls its base does not loop back into itself.
+		// A virtual call runs the Java method by the object's class; the runtime makes it only when the
+		// peer's ThresholdType is its own runtime type (a bound type, or an invoker), and calls the bound
+		// class's own method (non-virtually) for a managed subclass, so an override that calls its base
+		// does not loop back into itself.
 		object? Call (bool isVirtual, string id, IJavaObject self, JniArgumentValue* args)
 		{
-			var kind = !isVirtual ? "nonvirtual" : self.GetType () == members.ManagedPeerType ? "virtual" : "nonvirtual";
+			var kind = isVirtual && self is Java.Lang.Object peer && peer.ThresholdType == self.GetType () ? "virtual" : "nonvirtual";
 			var (name, sig) = Split (id);
 			return Jvm.Invoke (kind, Jvm.Deref (self.Handle), members.JniPeerTypeName, name, sig, Jvm.ReadArgs (sig, args));
 		}

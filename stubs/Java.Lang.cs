@@ -55,7 +55,7 @@ public class Object : IJavaObject, IDisposable
 
 	public virtual JniPeerMembers JniPeerMembers => _members;
 	protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-	protected virtual Type ThresholdType => _members.ManagedPeerType;
+	protected internal virtual Type ThresholdType => _members.ManagedPeerType;
 
 	public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 		GetObject<T> (handle, transfer);

@@ -65,6 +65,9 @@ public class WidgetTests
 		var calls = CallsDuring (() => Jvm.CallFromJava (Jvm.ObjectOf (fab)!, "setExtended", "(Z)V", false));
 		Assert.Equal ("virtual", calls [1].Kind);
 		Assert.False (fab.Extended);
+		// A Java callback, used from C# through its invoker, is called virtually, as its ThresholdType asks.
+		var javaCallback = Wrap<ExtendedFloatingActionButton.OnChangedCallback> ("test/JavaCallback", Fab + "$OnChangedCallback");
+		Assert.Equal ("virtual", CallsDuring (() => javaCallback.OnExtended (fab)).Single ().Kind);
 	}
 
 	[Fact]
