@@ -82,21 +82,21 @@ namespace Google.Android.Material.Slider {
 #pragma warning restore 0169
 
 		IntPtr id_onValueChange_Ljava_lang_Object_FZ;
-		public unsafe void OnValueChange (global::Java.Lang.Object x, float y, bool @as)
+		public unsafe void OnValueChange (global::Java.Lang.Object slider, float value, bool fromUser)
 		{
 			// Zero means the method has not been looked up yet. The signature reads as an Object,
 			// a float and a boolean, returning void.
 			if (id_onValueChange_Ljava_lang_Object_FZ == IntPtr.Zero)
 				id_onValueChange_Ljava_lang_Object_FZ = JNIEnv.GetMethodID (class_ref, "onValueChange", "(Ljava/lang/Object;FZ)V");
-			IntPtr native_x = JNIEnv.ToLocalJniHandle (x);
+			IntPtr native_slider = JNIEnv.ToLocalJniHandle (slider);
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_x);
-			__args [1] = new JValue (y);
-			__args [2] = new JValue (@as);
+			__args [0] = new JValue (native_slider);
+			__args [1] = new JValue (value);
+			__args [2] = new JValue (fromUser);
 			JNIEnv.CallVoidMethod (Handle, id_onValueChange_Ljava_lang_Object_FZ, __args);
-			// The local reference made for x is released after the call, so repeated calls do not
+			// The local reference made for slider is released after the call, so repeated calls do not
 			// pile up local references.
-			JNIEnv.DeleteLocalRef (native_x);
+			JNIEnv.DeleteLocalRef (native_slider);
 		}
 
 	}

@@ -76,14 +76,14 @@ namespace Google.Android.Material.Slider {
 #pragma warning restore 0169
 
 		IntPtr id_getFormattedValue_F;
-		public unsafe string? GetFormattedValue (float x)
+		public unsafe string? GetFormattedValue (float value)
 		{
 			// The ID is cached per instance on the first call. The signature takes a float and
 			// returns a Java String.
 			if (id_getFormattedValue_F == IntPtr.Zero)
 				id_getFormattedValue_F = JNIEnv.GetMethodID (class_ref, "getFormattedValue", "(F)Ljava/lang/String;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (x);
+			__args [0] = new JValue (value);
 			// TransferLocalRef gives ownership of the returned local reference to GetString, which
 			// releases it. Because of that, no separate DeleteLocalRef is needed here.
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getFormattedValue_F, __args), JniHandleOwnership.TransferLocalRef);
