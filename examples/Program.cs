@@ -39,7 +39,6 @@ Jvm.Define (PickerClass, "getHeaderText", (self, args) => Jvm.NewString (self.Va
 }));
 Jvm.Define ("com/example/CelsiusFormatter", "getFormattedValue", (self, args) => Jvm.NewString ($"{args [0]:0.0} °C"));
 
-// J1
 Job ("J1", "Switch: Material theme colours", () => {
 	var plain = Wrap<SwitchMaterial> (Jvm.New (Pkg + "switchmaterial/SwitchMaterial"));
 	plain.UseMaterialThemeColors = true;
